@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace pipeline
+{
+    internal sealed class TcpApi
+    {
+        TcpListener _listener;
+        Layer _layer;
+
+        public TcpApi()
+        {
+
+        }
+
+        void _OnAcceptClient(IAsyncResult result)
+        {
+            lock (this)
+            {
+                if (_listener == null) return;
+            }
+
+            TcpClient client = _listener.EndAcceptTcpClient(result);
+            MemoryStream strm = new MemoryStream();
+            _layer.Engine.Xml.Root.Save(strm);
+
+            Tuple<TcpClient, Byte[]> state = new Tuple<TcpClient, Byte[]>(client, strm.ToArray());
+            client.GetStream().BeginWrite(state.Item2, 0, state.Item2.Length, _OnClientWrite, state);
+
+            _listener.BeginAcceptTcpClient(_OnAcceptClient, null);
+        }
+
+        void _OnClientWrite(IAsyncResult result)
+        {
+            Tuple<TcpClient, Byte[]> state = result.AsyncState as Tuple<TcpClient, Byte[]>;
+            NetworkStream strm = state.Item1.GetStream();
+            strm.EndWrite(result);
+            strm.BeginRead(state.Item2, 0, state.Item2.Length, _OnClientRead, state);
+        }
+
+        void _OnClientRead(IAsyncResult result)
+        {
+            Tuple<TcpClient, Byte[]> state = result.AsyncState as Tuple<TcpClient, Byte[]>;
+            Byte[] buffer = state.Item2;
+            NetworkStream strm = state.Item1.GetStream();
+
+            Int32 offset; 
+            try
+            {
+                offset = strm.EndRead(result);
+                buffer = buffer.Take(offset).ToArray();
+            }
+            catch (IOException)
+            {
+                strm.Close();
+                return;
+            }
+            catch (Exception) { }
+
+            Byte[] unreaded = buffer.SkipWhile(x => x != '\n').Skip(1).ToArray();
+            if (unreaded.Length == buffer.Length)
+            {
+                state.Item1.Close();
+                return;
+            }
+            buffer = buffer.Take(buffer.Length - unreaded.Length).ToArray();
+
+            String request = Encoding.Default.GetString(buffer).Trim();
+            String response = "OK";
+            try
+            {
+                if (request.Length == 0) throw new Exception("Empty request");
+                String[] args = request.Split(' ');
+                if (2 != args.Length) throw new Exception("To small arguments");
+                if (2 < args.Length) args = args.Take(2).ToArray();
+                Int32 id = Int32.Parse(args.First());
+                Int32 style = Int32.Parse(args.Last());
+                if (style < STYLE_MIN || style > STYLE_MAX) throw new Exception(String.Format("{1} < {0} < {2}", style, STYLE_MIN, STYLE_MAX));
+                _layer.Update(id, style);
+            }
+            catch (Exception e)
+            {
+                response = e.Message;
+            }
+
+            StreamWriter w = new StreamWriter(state.Item1.GetStream());
+            w.WriteLine(response);
+            w.Flush();
+
+            for (Int32 i = 0; i < unreaded.Length; i++) state.Item2[i] = unreaded[i];
+            strm.BeginRead(state.Item2, unreaded.Length, state.Item2.Length - unreaded.Length, _OnClientRead, state);
+        }
+
+        public void Setup(XDocument xml, string path)
+        {    
+            if (!xml.Root.HasAttributes) xml.Root.Add(new XAttribute("location", path));
+        }
+
+        public void Start(PluginEngine engine, Int32 port)
+        {
+            _layer = new Layer(engine);
+
+            _listener = new TcpListener(IPAddress.Any, port);
+            _listener.Start();
+            _listener.BeginAcceptTcpClient(_OnAcceptClient, null);
+        }
+
+        public void Stop()
+        {
+            lock (this)
+            {
+                if (_listener != null) _listener.Stop();
+                _listener = null;
+            }
+
+            if (_layer != null)
+            {
+                _layer.Dispose();
+                _layer = null;
+            }
+
+            System.GC.SuppressFinalize(this);
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+        }
+
+        public static readonly Int32 STYLE_MIN = 1;
+        public static readonly Int32 STYLE_MAX = 10;
+    }
+}
