@@ -64,7 +64,7 @@ namespace pipeline
             if (element == null) element = _enumerator.Current;
             XAttribute latitude = element.Attribute("latitude");
             XAttribute longitude = element.Attribute("longitude");
-            IMapPoint gpoint = _owner.Engine.Factory.CreateMapPoint(Double.Parse(latitude.Value, _NUMBER_FORMAT), Double.Parse(longitude.Value, _NUMBER_FORMAT));
+            IMapPoint gpoint = _owner.Engine.Factory.CreateMapPoint(Double.Parse(longitude.Value, _NUMBER_FORMAT), Double.Parse(latitude.Value, _NUMBER_FORMAT));
             IMapPoint tpoint = _owner.Engine.CoordinateTransformation.GeoToLocal(gpoint);
 
             Point point;
@@ -193,7 +193,7 @@ namespace pipeline
                 {
                     Point point = _GetLocation();
                     if (point.X == 0.0 && point.Y == 0.0) break;
-                    shape.AddComponent(ComponentDimension.estPoint, new Double[] { point.X, point.Y });
+                    shape.AddComponent(ComponentDimension.ComponentDimensionPoint, new Double[] { point.X, point.Y });
                     break;
                 }
 
@@ -208,7 +208,7 @@ namespace pipeline
                         buffer[i * 2] = points[i].X;
                         buffer[i * 2 + 1] = points[i].Y;
                     }
-                    shape.AddComponent(ComponentDimension.estLineString, buffer);
+                    shape.AddComponent(ComponentDimension.ComponentDimensionLine, buffer);
                     break;
                 }
             }

@@ -79,13 +79,11 @@ namespace pipeline
             if (bmp == null)
                 return null;
 
-            // GetBuffer returns the whole internal buffer, which can be longer than the PNG
-            // written, so the raster data may carry trailing zero bytes past Length.
             using (MemoryStream stream = new MemoryStream())
             {
                 bmp.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                 return _baseView.Factory.CreateRasterFromMemory(
-                    stream.GetBuffer());
+                    stream.ToArray());
             }
         }
 
