@@ -55,8 +55,8 @@ namespace GrymHost
         public IMapPoint GeoToLocal(IMapPoint geoPoint)
         {
             Double longitude = geoPoint.X * Math.PI / 180.0;
-            Double latitude = geoPoint.Y * Math.PI / 180.0;
-            return MapPoint.Create(_RADIUS * longitude, _RADIUS * Math.Log(Math.Tan(Math.PI / 4.0 + latitude / 2.0)));
+            Double sine = Math.Sin(geoPoint.Y * Math.PI / 180.0);
+            return MapPoint.Create(_RADIUS * longitude, _RADIUS / 2.0 * Math.Log((1.0 + sine) / (1.0 - sine)));
         }
     }
 

@@ -24,7 +24,10 @@ namespace pipeline.Tests
             "</pipeline>";
 
         readonly String _dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        readonly RegistryKey _key = Registry.CurrentUser.CreateSubKey("Software\\belvilor\\pipeline");
+        const String KEY = "Software\\belvilor\\pipeline";
+
+        readonly RegistryKey _key = Registry.CurrentUser.CreateSubKey(KEY);
+        readonly Object[] _settings;
         readonly Int32 _live = ComObject.Live;
         readonly MapHost _host = new MapHost("Data_Moscow.dgdat", TextWriter.Null);
         readonly Plugin _plugin = new Plugin();
@@ -33,12 +36,22 @@ namespace pipeline.Tests
         public PluginTests()
         {
             Directory.CreateDirectory(_dir);
+            _settings = new[] { _key.GetValue("xmlpath"), _key.GetValue("port") };
         }
 
         public void Dispose()
         {
             if (!_terminated) _plugin.Terminate();
             _key.Close();
+
+            // The user's own settings come back (under Mono, closing one handle of a key ends the others).
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KEY))
+            {
+                key.DeleteValue("xmlpath", false);
+                key.DeleteValue("port", false);
+                if (_settings[0] != null) key.SetValue("xmlpath", _settings[0]);
+                if (_settings[1] != null) key.SetValue("port", _settings[1]);
+            }
             Directory.Delete(_dir, true);
         }
 
@@ -112,6 +125,34 @@ namespace pipeline.Tests
         }
 
         [Fact]
+        public void StartFailsOnAMissingXmlFileAndReleasesTheHostObjects()
+        {
+            _key.SetValue("xmlpath", Path.Combine(_dir, "missing.xml"));
+            _terminated = true;
+
+            Assert.Throws<FileNotFoundException>(() => _plugin.Initialize(_host.Grym, _host.BaseView));
+            Assert.Empty(_host.Layers.Items);
+            Assert.Equal(_live, ComObject.Live);
+        }
+
+        [Fact]
+        public void ObjectsWithoutLayerPositionOrEndpoints()
+        {
+            Start("<pipeline>" +
+                "<marker ID='1' style='1' latitude='0' longitude='0'/>" +
+                "<polyline ID='2' style='1' latitude='1' longitude='2'/>" +
+                "<marker style='1' latitude='1' longitude='2'/>" +
+                "</pipeline>");
+
+            StaticLayer layer = _host.Layers.Items.Single();
+            Assert.Equal("", layer.Appearance.Caption);
+            Assert.Equal("", ((IControlPlacement)layer.Appearance).PlacementCode);
+            Assert.Equal(2, layer.Shapes.Count);
+            Assert.Null(Object(1).Coordinates);
+            Assert.Equal(2, Object(2).Coordinates.Length);
+        }
+
+        [Fact]
         public void TcpClientGetsTheXmlAndUpdatesStyles()
         {
             Int32 port = Start(XML);
@@ -136,6 +177,7 @@ namespace pipeline.Tests
                 Assert.Equal("5", (String)XDocument.Load(path).Root.Element("polyline").Attribute("style"));
                 Assert.Equal(4289379276, ((SimpleLineSymbol)Object(2).Symbol).Color);
 
+                Assert.Equal("OK", ask("9 4"));
                 Assert.Equal("Empty request", ask(""));
                 Assert.Equal("To small arguments", ask("2"));
                 Assert.Equal("1 < 11 < 10", ask("2 11"));
