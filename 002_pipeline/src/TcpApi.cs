@@ -45,7 +45,9 @@ namespace pipeline
 
         void _OnClientRead(IAsyncResult result)
         {
-            Tuple<TcpClient, Byte[]> state = result.AsyncState as Tuple<TcpClient, Byte[]>;
+            // A read after the first one carries the count of bytes kept from the previous read.
+            Tuple<Tuple<TcpClient, Byte[]>, Int32> carried = result.AsyncState as Tuple<Tuple<TcpClient, Byte[]>, Int32>;
+            Tuple<TcpClient, Byte[]> state = carried == null ? result.AsyncState as Tuple<TcpClient, Byte[]> : carried.Item1;
             Byte[] buffer = state.Item2;
             NetworkStream strm = state.Item1.GetStream();
 
@@ -53,7 +55,7 @@ namespace pipeline
             try
             {
                 offset = strm.EndRead(result);
-                buffer = buffer.Take(offset).ToArray();
+                buffer = buffer.Take(offset + (carried == null ? 0 : carried.Item2)).ToArray();
             }
             catch (IOException)
             {
@@ -68,32 +70,39 @@ namespace pipeline
                 state.Item1.Close();
                 return;
             }
-            buffer = buffer.Take(buffer.Length - unreaded.Length).ToArray();
-
-            String request = Encoding.Default.GetString(buffer).Trim();
-            String response = "OK";
-            try
+            while (true)
             {
-                if (request.Length == 0) throw new Exception("Empty request");
-                String[] args = request.Split(' ');
-                if (2 != args.Length) throw new Exception("To small arguments");
-                if (2 < args.Length) args = args.Take(2).ToArray();
-                Int32 id = Int32.Parse(args.First());
-                Int32 style = Int32.Parse(args.Last());
-                if (style < STYLE_MIN || style > STYLE_MAX) throw new Exception(String.Format("{1} < {0} < {2}", style, STYLE_MIN, STYLE_MAX));
-                _layer.Update(id, style);
-            }
-            catch (Exception e)
-            {
-                response = e.Message;
-            }
+                buffer = buffer.Take(buffer.Length - unreaded.Length).ToArray();
 
-            StreamWriter w = new StreamWriter(state.Item1.GetStream());
-            w.WriteLine(response);
-            w.Flush();
+                String request = Encoding.Default.GetString(buffer).Trim();
+                String response = "OK";
+                try
+                {
+                    if (request.Length == 0) throw new Exception("Empty request");
+                    String[] args = request.Split(' ');
+                    if (2 != args.Length) throw new Exception("To small arguments");
+                    if (2 < args.Length) args = args.Take(2).ToArray();
+                    Int32 id = Int32.Parse(args.First());
+                    Int32 style = Int32.Parse(args.Last());
+                    if (style < STYLE_MIN || style > STYLE_MAX) throw new Exception(String.Format("{1} < {0} < {2}", style, STYLE_MIN, STYLE_MAX));
+                    _layer.Update(id, style);
+                }
+                catch (Exception e)
+                {
+                    response = e.Message;
+                }
+
+                StreamWriter w = new StreamWriter(state.Item1.GetStream());
+                w.WriteLine(response);
+                w.Flush();
+
+                if (!unreaded.Contains((Byte)'\n')) break;
+                buffer = unreaded;
+                unreaded = buffer.SkipWhile(x => x != '\n').Skip(1).ToArray();
+            }
 
             for (Int32 i = 0; i < unreaded.Length; i++) state.Item2[i] = unreaded[i];
-            strm.BeginRead(state.Item2, unreaded.Length, state.Item2.Length - unreaded.Length, _OnClientRead, state);
+            strm.BeginRead(state.Item2, unreaded.Length, state.Item2.Length - unreaded.Length, _OnClientRead, Tuple.Create(state, unreaded.Length));
         }
 
         public void Setup(XDocument xml, string path)

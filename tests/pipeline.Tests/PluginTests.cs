@@ -160,6 +160,7 @@ namespace pipeline.Tests
 
             using (TcpClient client = new TcpClient("localhost", port))
             {
+                client.ReceiveTimeout = 10000;
                 NetworkStream stream = client.GetStream();
                 StreamReader reader = new StreamReader(stream, Encoding.UTF8);
                 StringBuilder document = new StringBuilder();
@@ -184,6 +185,13 @@ namespace pipeline.Tests
                 Assert.Equal(Assert.Throws<FormatException>(() => Int32.Parse("two")).Message, ask("two 3"));
                 Assert.Equal("5", (String)XDocument.Load(path).Root.Element("polyline").Attribute("style"));
                 Assert.Equal(4289379276, ((SimpleLineSymbol)Object(2).Symbol).Color);
+
+                // Two lines in one write get two replies, and the line after them is not lost.
+                Assert.Equal("OK", ask("2 6\n1 2"));
+                Assert.Equal("OK", reader.ReadLine());
+                Assert.Equal("OK", ask("1 7"));
+                XElement root = XDocument.Load(path).Root;
+                Assert.Equal(new[] { "7", "6" }, new[] { root.Element("marker"), root.Element("polyline") }.Select(e => (String)e.Attribute("style")));
             }
         }
 
