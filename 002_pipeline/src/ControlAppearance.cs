@@ -64,11 +64,11 @@ namespace pipeline
             if (_description == null) _description = String.Empty;
             if (element.Element("placement") == null)
             {
-                _placementCode = element.Attribute("placement").Value;
+                _placementCode = (String)element.Attribute("placement") ?? String.Empty;
             }
             else
             {
-                element = element.Element("control_pos");
+                element = element.Element("placement");
                 if (element != null) _placementCode = element.Value;
             }
         }

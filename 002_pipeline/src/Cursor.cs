@@ -164,6 +164,7 @@ namespace pipeline
                 Bitmap bitmap = manager.GetObject("marker" + (Style - 1), Properties.Resources.Culture) as Bitmap;
 
                 IMarkerSymbol symbol = _owner.Engine.Factory.CreateRasterMarkerSymbol(_owner.Engine.LoadRaster(bitmap), 1.0);
+                if (bitmap != null) bitmap.Dispose();
                 return symbol;              
             }
         }

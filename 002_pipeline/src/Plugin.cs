@@ -87,7 +87,7 @@ namespace pipeline
 
         public Boolean OptionDialog()
         {        
-            OptionEditor dialog = new OptionEditor();
+            using OptionEditor dialog = new OptionEditor();
 
             Int32 port = (Int32)_regKey.GetValue("port", _DEFAULT_PORT);
             dialog.Port = port;

@@ -22,17 +22,17 @@ namespace pipeline
         {
             lock (this)
             {
-                if (_listener == null) return;
+                if (_listener == null || _listener != result.AsyncState) return;
+
+                TcpClient client = _listener.EndAcceptTcpClient(result);
+                MemoryStream strm = new MemoryStream();
+                _layer.Engine.Xml.Root.Save(strm);
+
+                Tuple<TcpClient, Byte[]> state = new Tuple<TcpClient, Byte[]>(client, strm.ToArray());
+                client.GetStream().BeginWrite(state.Item2, 0, state.Item2.Length, _OnClientWrite, state);
+
+                _listener.BeginAcceptTcpClient(_OnAcceptClient, _listener);
             }
-
-            TcpClient client = _listener.EndAcceptTcpClient(result);
-            MemoryStream strm = new MemoryStream();
-            _layer.Engine.Xml.Root.Save(strm);
-
-            Tuple<TcpClient, Byte[]> state = new Tuple<TcpClient, Byte[]>(client, strm.ToArray());
-            client.GetStream().BeginWrite(state.Item2, 0, state.Item2.Length, _OnClientWrite, state);
-
-            _listener.BeginAcceptTcpClient(_OnAcceptClient, null);
         }
 
         void _OnClientWrite(IAsyncResult result)
@@ -51,7 +51,7 @@ namespace pipeline
             Byte[] buffer = state.Item2;
             NetworkStream strm = state.Item1.GetStream();
 
-            Int32 offset; 
+            Int32 offset = 0; 
             try
             {
                 offset = strm.EndRead(result);
@@ -70,7 +70,9 @@ namespace pipeline
                 state.Item1.Close();
                 return;
             }
-            while (true)
+            // A part of a line waits for the rest, unless the client has closed or the buffer is full.
+            if (offset > 0 && buffer.Length < state.Item2.Length && !buffer.Contains((Byte)'\n')) unreaded = buffer;
+            while (unreaded.Length < buffer.Length)
             {
                 buffer = buffer.Take(buffer.Length - unreaded.Length).ToArray();
 
@@ -114,9 +116,9 @@ namespace pipeline
         {
             _layer = new Layer(engine);
 
-            _listener = new TcpListener(IPAddress.Any, port);
+            _listener = new TcpListener(IPAddress.Loopback, port);
             _listener.Start();
-            _listener.BeginAcceptTcpClient(_OnAcceptClient, null);
+            _listener.BeginAcceptTcpClient(_OnAcceptClient, _listener);
         }
 
         public void Stop()

@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using GrymCore;
@@ -80,9 +82,9 @@ namespace pipeline.Tests
             return port;
         }
 
-        static Boolean Listening(Int32 port)
+        static Boolean Listening(Int32 port, String host = "localhost")
         {
-            try { new TcpClient("localhost", port).Close(); return true; }
+            try { new TcpClient(host, port).Close(); return true; }
             catch (SocketException) { return false; }
         }
 
@@ -113,6 +115,12 @@ namespace pipeline.Tests
             Assert.Equal(4, line.Coordinates.Length);
             Assert.Equal(4278255360, ((SimpleLineSymbol)line.Symbol).Color);
             Assert.True(Listening(port));
+
+            // Only clients on this machine reach the listener.
+            foreach (IPAddress address in NetworkInterface.GetAllNetworkInterfaces().SelectMany(n => n.GetIPProperties().UnicastAddresses).Select(a => a.Address))
+            {
+                if (address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(address)) Assert.False(Listening(port, address.ToString()));
+            }
         }
 
         [Fact]
@@ -139,6 +147,7 @@ namespace pipeline.Tests
         public void ObjectsWithoutLayerPositionOrEndpoints()
         {
             Start("<pipeline>" +
+                "<Layer description='Gas'/>" +
                 "<marker ID='1' style='1' latitude='0' longitude='0'/>" +
                 "<polyline ID='2' style='1' latitude='1' longitude='2'/>" +
                 "<marker style='1' latitude='1' longitude='2'/>" +
@@ -189,7 +198,10 @@ namespace pipeline.Tests
                 // Two lines in one write get two replies, and the line after them is not lost.
                 Assert.Equal("OK", ask("2 6\n1 2"));
                 Assert.Equal("OK", reader.ReadLine());
-                Assert.Equal("OK", ask("1 7"));
+                // A line split across two writes is answered once it is whole.
+                stream.Write(Encoding.UTF8.GetBytes("1 "), 0, 2);
+                Thread.Sleep(500);
+                Assert.Equal("OK", ask("7"));
                 XElement root = XDocument.Load(path).Root;
                 Assert.Equal(new[] { "7", "6" }, new[] { root.Element("marker"), root.Element("polyline") }.Select(e => (String)e.Attribute("style")));
             }
