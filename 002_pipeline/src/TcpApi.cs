@@ -22,7 +22,7 @@ namespace pipeline
         {
             lock (this)
             {
-                if (_listener == null || _listener != result.AsyncState) return;
+                if (_listener != result.AsyncState) return;
 
                 TcpClient client = _listener.EndAcceptTcpClient(result);
                 MemoryStream strm = new MemoryStream();
