@@ -95,23 +95,7 @@ namespace GrymCore {
         /// </summary>
         private void Init() {
             IConnectionPoint tmp;
-            Guid g = new Guid(new byte[] {
-                        43,
-                        46,
-                        127,
-                        102,
-                        217,
-                        125,
-                        137,
-                        78,
-                        154,
-                        181,
-                        107,
-                        9,
-                        92,
-                        14,
-                        193,
-                        112});
+            Guid g = typeof(_IGrymHTMLViewControlEvents).GUID;
             // If the container has no connection point for this IID, this throws and
             // m_ConnectionPoint stays null, so the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
@@ -416,23 +400,7 @@ namespace GrymCore {
         /// </summary>
         private void Init() {
             IConnectionPoint tmp;
-            Guid g = new Guid(new byte[] {
-                        233,
-                        214,
-                        179,
-                        95,
-                        221,
-                        72,
-                        123,
-                        74,
-                        176,
-                        73,
-                        94,
-                        156,
-                        95,
-                        165,
-                        28,
-                        248});
+            Guid g = typeof(_ICalloutTabEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -644,23 +612,7 @@ namespace GrymCore {
         /// </summary>
         private void Init() {
             IConnectionPoint tmp;
-            Guid g = new Guid(new byte[] {
-                        207,
-                        89,
-                        181,
-                        68,
-                        25,
-                        144,
-                        217,
-                        66,
-                        189,
-                        140,
-                        127,
-                        22,
-                        60,
-                        208,
-                        164,
-                        181});
+            Guid g = typeof(_IGrymControlAutoSuggestionComboBoxEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -839,7 +791,7 @@ namespace GrymCore {
             m_OnButtonActionDelegate = null;
         }
     }
-	#region _BaseCollectionEvents_SinkHelper
+	#region _IBaseCollectionEvents_SinkHelper
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class _IBaseCollectionEvents_SinkHelper:_IBaseCollectionEvents
@@ -864,7 +816,7 @@ namespace GrymCore {
 		}
 	};
 	#endregion
-	#region _BaseCollectionEvents_EventProvider
+	#region _IBaseCollectionEvents_EventProvider
 	sealed partial class _IBaseCollectionEvents_EventProvider : _IBaseCollectionEvents_Event, IDisposable
 	{
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -873,14 +825,10 @@ namespace GrymCore {
 		void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			Guid CTGuid = new Guid(new byte[] { 
-															 0xeb, 0x34, 0xe7, 0x98, 0x93, 0xe6,
-															 0x2e, 0x40, 0x80, 0x7b, 0xfb, 0xdc, 
-															 0x6f, 0xe1, 0x83, 0xba});
-			// FindConnectionPoint is keyed by the IID of the outgoing interface; the byte array is
-			// that IID in Guid's byte order.
+			Guid CTGuid = typeof(_IBaseCollectionEvents).GUID;
+			// FindConnectionPoint is keyed by the IID of the outgoing interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref CTGuid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_OnCollectionChanged(_IBaseCollectionEvents_OnCollectionChangedEventHandler TheDelegate)
@@ -956,7 +904,7 @@ namespace GrymCore {
 		}
 	};
 	#endregion
-	#region _BaseViewFrameEvents_SinkHelper
+	#region _IBaseViewFrameEvents_SinkHelper
 	/// <summary>
 	/// ClassInterface None exposes only the implemented event interface to COM, and FHidden keeps
 	/// the type out of type-library browsers.
@@ -1006,7 +954,7 @@ namespace GrymCore {
 		}
 	};
 	#endregion
-	#region _BaseViewFrameEvents_EventProvider
+	#region _IBaseViewFrameEvents_EventProvider
 	sealed partial class _IBaseViewFrameEvents_EventProvider : _IBaseViewFrameEvents_Event, IDisposable
 	{
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1015,12 +963,9 @@ namespace GrymCore {
 		void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			Guid CTGuid = new Guid(new byte[] { 
-															 0x90, 0x85, 0x15, 0x7c, 0xaf, 0x5d,
-															 0xd6, 0x48, 0xbc, 0x86, 0xb2, 0x67, 
-															 0xf5, 0xe8, 0x93, 0x5b});
+			Guid CTGuid = typeof(_IBaseViewFrameEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref CTGuid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_OnActivate(_IBaseViewFrameEvents_OnActivateEventHandler TheDelegate)
@@ -1201,7 +1146,7 @@ namespace GrymCore {
 		}
 	};
 	#endregion
-	#region _CalloutEvents_EventProvider
+	#region _ICalloutEvents_EventProvider
 	sealed partial class _ICalloutEvents_EventProvider : _ICalloutEvents_Event, IDisposable
 	{
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1210,12 +1155,9 @@ namespace GrymCore {
 		void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			Guid CTGuid = new Guid(new byte[] { 
-															 0x9c, 0xad, 0x45, 0x5f, 0xf8, 0xb2,
-															 0xc8, 0x4d, 0x8f, 0x66, 0xa0, 0x64, 
-															 0xe9, 0x00, 0xff, 0xdb});
+			Guid CTGuid = typeof(_ICalloutEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref CTGuid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_OnClose(_ICalloutEvents_OnCloseEventHandler TheDelegate)
@@ -1311,7 +1253,7 @@ namespace GrymCore {
 		}
 	};
 	#endregion
-	#region _BaseCollectionClass
+	#region BaseCollectionClass Class
 	/// <summary>
 	/// The attribute takes a null-separated list of source interface names ending in a double null.
 	/// </summary>
@@ -1397,7 +1339,7 @@ namespace GrymCore {
 		CalloutStandardButtonTypeLock = 2,
 	}
 	#endregion
-	#region _CalloutTabClass Class
+	#region CalloutTabClass Class
 	[ComSourceInterfaces("GrymCore._ICalloutTabEvents\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("21D331F9-7CC2-4BF9-A105-13B724A7D6C1")]
