@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Xml.Linq;
 using System.Runtime.InteropServices;
-using System.Resources;
 using System.Drawing;
 using System.Globalization;
 using GrymCore;
@@ -104,11 +103,7 @@ namespace pipeline
 
         public Int32 Style
         {
-            get
-            {
-                Int32 value = _GetIntValue("style");
-                return value;
-            }
+            get { return _GetIntValue("style"); }
 
             set
             {
@@ -160,8 +155,7 @@ namespace pipeline
         {
             get
             {
-                ResourceManager manager = Properties.Resources.ResourceManager;
-                Bitmap bitmap = manager.GetObject("marker" + (Style - 1), Properties.Resources.Culture) as Bitmap;
+                Bitmap bitmap = Properties.Resources.ResourceManager.GetObject("marker" + (Style - 1), Properties.Resources.Culture) as Bitmap;
 
                 IMarkerSymbol symbol = _owner.Engine.Factory.CreateRasterMarkerSymbol(_owner.Engine.LoadRaster(bitmap), 1.0);
                 if (bitmap != null) bitmap.Dispose();
@@ -173,11 +167,9 @@ namespace pipeline
         {
             get 
             {
-                Int32 style = Style;
-                UInt32 index = LINE_COLORS[(style - 1) % LINE_COLORS.Length];
+                UInt32 color = LINE_COLORS[(Style - 1) % LINE_COLORS.Length];
 
-                ISimpleLineSymbol symbol = _lineSymbol.CloneHighlighted(index) as ISimpleLineSymbol;
-                return symbol;
+                return _lineSymbol.CloneHighlighted(color);
             }
         }
 

@@ -42,9 +42,8 @@ namespace pipeline
         {
             get
             {
-                // The "as" casts give a NullReferenceException here if the frame is not an
-                // IBaseViewFrame; an IMap that is not IMap2 gives null.
-                return (_baseView.Frame as IBaseViewFrame).Map as IMap2;
+                // An IMap that is not IMap2 gives null.
+                return _baseView.Frame.Map as IMap2;
             }
         }
 
@@ -55,7 +54,7 @@ namespace pipeline
         {
             get
             {
-                return new IntPtr((_baseView.Frame as IBaseViewFrame).HWindow);
+                return new IntPtr(_baseView.Frame.HWindow);
             }
         }
 

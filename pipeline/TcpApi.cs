@@ -51,11 +51,11 @@ namespace pipeline
             Byte[] buffer = state.Item2;
             NetworkStream strm = state.Item1.GetStream();
 
-            Int32 offset = 0; 
+            Int32 received = 0; 
             try
             {
-                offset = strm.EndRead(result);
-                buffer = buffer.Take(offset + (carried == null ? 0 : carried.Item2)).ToArray();
+                received = strm.EndRead(result);
+                buffer = buffer.Take(received + (carried == null ? 0 : carried.Item2)).ToArray();
             }
             catch (IOException)
             {
@@ -71,7 +71,7 @@ namespace pipeline
                 return;
             }
             // A part of a line waits for the rest, unless the client has closed or the buffer is full.
-            if (offset > 0 && buffer.Length < state.Item2.Length && !buffer.Contains((Byte)'\n')) unreaded = buffer;
+            if (received > 0 && buffer.Length < state.Item2.Length && !buffer.Contains((Byte)'\n')) unreaded = buffer;
             while (unreaded.Length < buffer.Length)
             {
                 buffer = buffer.Take(buffer.Length - unreaded.Length).ToArray();
