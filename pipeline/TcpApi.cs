@@ -40,14 +40,14 @@ namespace pipeline
             Tuple<TcpClient, Byte[]> state = result.AsyncState as Tuple<TcpClient, Byte[]>;
             NetworkStream strm = state.Item1.GetStream();
             strm.EndWrite(result);
-            strm.BeginRead(state.Item2, 0, state.Item2.Length, _OnClientRead, state);
+            strm.BeginRead(state.Item2, 0, state.Item2.Length, _OnClientRead, Tuple.Create(state, 0));
         }
 
         void _OnClientRead(IAsyncResult result)
         {
-            // A read after the first one carries the count of bytes kept from the previous read.
+            // Each read carries the count of bytes kept from the previous read at the start of the buffer.
             Tuple<Tuple<TcpClient, Byte[]>, Int32> carried = result.AsyncState as Tuple<Tuple<TcpClient, Byte[]>, Int32>;
-            Tuple<TcpClient, Byte[]> state = carried == null ? result.AsyncState as Tuple<TcpClient, Byte[]> : carried.Item1;
+            Tuple<TcpClient, Byte[]> state = carried.Item1;
             Byte[] buffer = state.Item2;
             NetworkStream strm = state.Item1.GetStream();
 
@@ -55,7 +55,7 @@ namespace pipeline
             try
             {
                 received = strm.EndRead(result);
-                buffer = buffer.Take(received + (carried == null ? 0 : carried.Item2)).ToArray();
+                buffer = buffer.Take(received + carried.Item2).ToArray();
             }
             catch (IOException)
             {
