@@ -68,8 +68,7 @@ namespace pipeline
             }
             else
             {
-                element = element.Element("placement");
-                if (element != null) _placementCode = element.Value;
+                _placementCode = element.Element("placement").Value;
             }
         }
 
